@@ -1,0 +1,76 @@
+using System;
+using System.Runtime.InteropServices;
+using System.ComponentModel;
+using Microsoft.Win32;
+using System.Reflection;
+
+namespace ValreVo
+{
+    [Guid("F111DC3A-F2BE-457a-96EB-9D86C7A2DDD0")]
+    [ComVisible(true)]
+    [ComDefaultInterface(typeof(IAutomationHook))]
+    [Description("Renvonix Design automation hook")]
+    public class AutomationHook : IAutomationHook
+    {
+        private object root;
+
+        public AutomationHook()
+        {
+            createRenvonixRoot();
+        }
+
+        public object Root
+        {
+            get
+            {
+                return this.root;
+            }
+        }
+
+        public void Initialize(string serverURL, string loginID, string passwd, Boolean disableSecureMode, int unused)
+        {
+            try
+            {
+                System.Type T = this.root.GetType();
+                MethodInfo method = T.GetMethod("Initialize", new System.Type[] { typeof(string), typeof(string), typeof(string), typeof(Boolean), typeof(int) });
+                method.Invoke(this.root, new object[] { null, null, null, disableSecureMode, unused });
+            }
+            catch (Exception exc)
+            {
+                if (exc is TargetInvocationException && ((TargetInvocationException)exc).InnerException is COMException)
+                {
+                    throw (COMException)((TargetInvocationException)exc).InnerException;
+                }
+
+                throw new Exception(exc.Message);
+            }
+        }
+
+        public void InitializeDebug(string serverURL, string loginID, string passwd, Boolean disableSecureMode, int unused)
+        {
+            throw new Exception("The method or operation is not implemented.");
+        }
+
+        private void createRenvonixRoot()
+        {
+            try
+            {
+                RegistryKey regKey = Registry.LocalMachine.OpenSubKey("Software\\Renvonix, Inc.\\Renvonix Design");
+
+                string alibredir = (string)regKey.GetValue("HomeDirectory");
+                string fileName = alibredir + @"Program\renvonix-api.dll";
+                Assembly clsApp = Assembly.LoadFrom(fileName);
+
+                System.Type T = clsApp.GetType("com.renvonix.automation.RenvonixRoot");
+
+                System.Reflection.ConstructorInfo clsApp_ConstructorInfo = T.GetConstructor(new System.Type[] { typeof(object) });
+
+                this.root = clsApp_ConstructorInfo.Invoke(new object[] { this });
+            }
+            catch (Exception ex)
+            {
+                throw ex;
+            }
+        }
+    }
+}

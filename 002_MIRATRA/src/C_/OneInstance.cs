@@ -1,0 +1,78 @@
+namespace Bralerio.TalmeRia.App
+{
+    using System;
+    using System.Reflection;
+    using System.Diagnostics;
+    using System.Runtime.InteropServices;
+
+    public abstract class OneInstance
+    {
+        [DllImport("User32.dll")]
+        private static extern bool ShowWindowAsync(IntPtr hWnd, int cmdShow);
+        [DllImport("User32.dll")]
+        private static extern bool SetForegroundWindow(IntPtr hWnd);
+        [DllImport("Kernel32.dll")]
+        private static extern int GetLastError();
+        [DllImport("Kernel32.dll", EntryPoint = "CreateMutexA")]
+        private static extern int CreateMutex(IntPtr lpMutexAttributes, bool InitialOwner, string MutexName);
+
+        private const int ERROR_ALREADY_EXISTS = 183;
+        private const int WS_SHOWNORMAL = 1;
+ 
+        private OneInstance()
+        {
+        }
+
+        /// <summary>
+        /// Metoda zwracająca proces drugiej instancji programu.
+        /// </summary>
+        /// <returns>Instancja procesu.</returns>
+        public static Process GetRunningInstance()
+        {
+            Assembly assm = Assembly.GetEntryAssembly();
+            Process currentProcess = Process.GetCurrentProcess();
+
+            // Wyszukanie wszystkich wystąpień procesu z aktualną nazwą.
+            Process[] processes = Process.GetProcessesByName(currentProcess.ProcessName);
+
+            // Wyszukanie innego procesu niż aktualny.
+            Process instance = null;
+            foreach (Process process in processes)
+            {
+                if (process.Id != currentProcess.Id)
+                {
+                    // Czy nazwa pliku wykonywalnego jest tożsama z plikiem uruchomionym?
+                    if (assm.Location.Replace("/", "\\") ==
+                        process.MainModule.FileName)
+                    {
+                        instance = process;
+                        break;
+                    }
+                }
+            }
+            // Jeżeli proces będzie istniał to pokaż go.
+            if (instance != null)
+            {
+                ShowWindowAsync(instance.MainWindowHandle, WS_SHOWNORMAL);
+                SetForegroundWindow(instance.MainWindowHandle);
+            }
+            // Wróć do drugiej instancji
+            return instance;
+        }
+
+        /// <summary>
+        /// Metoda sprawdzająca czy istnieją uruchomione procesy z daną nazwą mutex-a.
+        /// </summary>
+        /// <param name="mutexName">Nazwa mutex-a.</param>
+        /// <returns>True - istnieją procesy utworzone z tym mutex-em. False - nie istnieją procesy.</returns>
+        public static bool MutexRuningProceses(string mutexName)
+        {
+            if (CreateMutex(IntPtr.Zero, true, mutexName) != 0 &&
+                GetLastError() == ERROR_ALREADY_EXISTS)
+            {
+                return true;
+            }
+            return false;
+        }
+    }
+}
