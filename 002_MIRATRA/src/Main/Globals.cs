@@ -2,8 +2,6 @@ using System;
 using System.Windows.Forms;
 using System.IO;
 
-using Bralerio.TalmeRia.App.Access;
-using Bralerio.TalmeRia.App.Messages;
 using Bralerio.TalmeRia.CryptionClient;
 
 namespace Bralerio.TalmeRia.App

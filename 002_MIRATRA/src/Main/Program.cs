@@ -6,10 +6,8 @@ using System.Windows.Forms;
 using System.Threading;
 
 
-using Bralerio.TalmeRia.App.Messages;
 using Bralerio.TalmeRia.CryptionClient;
 using Bralerio.TalmeRia.GridColumns;
-using Bralerio.TalmeRia.SolidEdgeSource;
 
 
 namespace Bralerio.TalmeRia.App

@@ -58,6 +58,9 @@ namespace Bralerio.TalmeRia.App.Commons
         private static double _defaultDensity = 7850.0;
         private static string _file;
 
+        // Gęstość wymuszona dla wszystkich części; -1 = brak (decyduje GetDensity).
+        public static double DENSITY = -1;
+
         #endregion      // Data
 
         #region Public interface

@@ -95,6 +95,11 @@ namespace Bralerio.TalmeRia.App
             return ret;
         }
 
+        public override object GetAssemblySession()
+        {
+            return _seAssmDoc;
+        }
+
         public override bool GetAssembly(bool intoAssm)
         {
             bool ret = false;

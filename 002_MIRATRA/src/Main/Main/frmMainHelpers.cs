@@ -6,13 +6,10 @@ using System.Windows.Forms;
 
 using WeifenLuo.WinFormsUI;
 
-using Bralerio.TalmeRia.PartEditor;
 using Bralerio.TalmeRia.GridColumns;
 using Bralerio.TalmeRia.CryptionClient;
 
-using Bralerio.TalmeRia.App.Access;
 
-using Bralerio.TalmeRia.App.Messages;
 using Bralerio.TalmeRia.App.Interfaces;
 
 namespace Bralerio.TalmeRia.App.Forms.frmMainComponents

@@ -119,10 +119,10 @@ namespace Bralerio.TalmeRia.App
                     if (Parameter.Name == parameterName)
                     {
                         // Set the units to the correct parameter type  
-                        if (Parameter.ParameterType == ADParameterType.ADParameterTypePlain)
-                            Parameter.Units = ADUnits.ADUnitsCentimeter;
-                        else if (Parameter.ParameterType == ADParameterType.ADParameterTypeAngle)
-                            Parameter.Units = ADUnits.ADUnitsAngularDegrees;
+                        if (Parameter.ParameterType == ADParameterType.AD_DISTANCE)
+                            Parameter.Units = ADUnits.AD_CENTIMETERS;
+                        else if (Parameter.ParameterType == ADParameterType.AD_ANGLE)
+                            Parameter.Units = ADUnits.AD_DEGREES;
 
                         // Set the value  
                         Parameter.Value = val;
@@ -164,7 +164,7 @@ namespace Bralerio.TalmeRia.App
             for (int i = 0; i < root.Sessions.Count; i++)
             {
                 // Pobieramy sesje o typie assemblage
-                if (root.Sessions.Item(i).SessionType == ADObjectSubType.ADSessionSubTypeAssembly)
+                if (root.Sessions.Item(i).SessionType == ADObjectSubType.AD_ASSEMBLY)
                 {
                     // Dodajemy je do naszej kolekcji, na podstawie ich indexów w liście Active sesji
                     assemblyContainer.Add(i, (root.Sessions.Item(i) as IADAssemblySession));
