@@ -87,6 +87,12 @@ namespace WeifenLuo.WinFormsUI
             get { return GetPersistString(); }
         }
 
+        protected override void Dispose(bool disposing)
+        {
+            if (DockPanel != null) DockPanel.Remove(this);
+            base.Dispose(disposing);
+        }
+
         // Closing a docked content takes it off its panel; the form itself is kept for a later Show.
         protected override void OnFormClosing(FormClosingEventArgs e)
         {
@@ -174,6 +180,10 @@ namespace WeifenLuo.WinFormsUI
             content.SetState(state);
             contents.Add(content);
             content.Visible = true;
+            // A form without a handle would be disposed by Close instead of being taken off the panel.
+            GC.KeepAlive(area.Handle);
+            GC.KeepAlive(page.Handle);
+            GC.KeepAlive(content.Handle);
         }
 
         internal void Remove(DockContent content)

@@ -23,6 +23,7 @@ namespace Bralerio.TalmeRia.App.Shafts
         {
             
             this.view = view;
+            this.renvonix = new RenvonixWrapper(null);
 
             stairsList = new BindingList<Grade>();
 
@@ -67,10 +68,14 @@ namespace Bralerio.TalmeRia.App.Shafts
 
             foreach (Grade grade in stairsList)
             {
+                renvonix.SetParameterValue(grade.DiameterName, (double)grade.DiameterValue);
+                renvonix.SetParameterValue(grade.LenghtName, (double)grade.LengthValue);
             }
 
             for (int i = stairsList.Count + 1; i <= MAX_STAIRS_NR; i++)
             {
+                renvonix.SetParameterValue(Grade.DIAMETER_PREFIX + i, 0);
+                renvonix.SetParameterValue(Grade.LENGTH_PREFIX + i, 0);
             }
 
             renvonix.Disconnect();

@@ -26,6 +26,8 @@ namespace Bralerio.TalmeRia.App.Forms.frmMainComponents
 
     private System.ComponentModel.IContainer components = null;
 
+    private Shafts.MainPresenter shaftsPresenter;
+
     // Plugins tabs
     private TabPage pluginPage = new System.Windows.Forms.TabPage();
 
@@ -44,6 +46,11 @@ namespace Bralerio.TalmeRia.App.Forms.frmMainComponents
       CloseButton = false;
 
       this.HideOnClose = true;
+
+      Helpers.ShaftsView shaftsView = new Helpers.ShaftsView();
+      shaftsView.Dock = DockStyle.Fill;
+      shaftsPresenter = new Shafts.MainPresenter(shaftsView);
+      shaftsTabPage.Controls.Add(shaftsView);
 
       Localize();
     }

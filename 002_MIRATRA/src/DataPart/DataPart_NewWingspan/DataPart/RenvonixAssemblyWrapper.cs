@@ -68,6 +68,13 @@ namespace Bralerio.TalmeRia.App
             catch (System.Runtime.InteropServices.COMException)
             {
             }   
+            catch (NotImplementedException)
+            {
+                // Mono nie ma tablicy ROT: tworzymy własny AutomationHook (ProgID RENVONIX_COM_NAME)
+                hook = new AutomationHook();
+                root = (IADRoot)hook.Root;
+                isConnected = true;
+            }
             
             // Sprawdź czy renvonix połączono
             if (hook != null && root != null)
@@ -94,7 +101,7 @@ namespace Bralerio.TalmeRia.App
             if (!File.Exists(file))
                 return false;
             // Oteórz przekazany model renvonix(plik)
-            if ((iadDesignSession = (IADDesignSession)root.OpenFile(file)) != null)
+            if ((iadDesignSession = (IADDesignSession)(iadSession = root.OpenFile(file))) != null)
                 return true;
             else
                 return false;            
@@ -311,6 +318,7 @@ namespace Bralerio.TalmeRia.App
                 suffix = suffix.Replace(":", String.Empty);
                 suffix = suffix.Replace("-", String.Empty);
                 suffix = suffix.Replace(" ", String.Empty);
+                suffix = suffix.Replace("/", String.Empty);
 
                 string name;
                 string prefix;
@@ -469,7 +477,8 @@ namespace Bralerio.TalmeRia.App
         /// </summary>  
         public void Disconnect()
         {
-            Marshal.ReleaseComObject(hook);
+            if (Marshal.IsComObject(hook))
+                Marshal.ReleaseComObject(hook);
             System.GC.GetTotalMemory(true);
         }
 

@@ -20,6 +20,7 @@ using Bralerio.TalmeRia.App.Properties;
 using Bralerio.TalmeRia.App.Interfaces;
 using Bralerio.TalmeRia.App.Commons;
 using Bralerio.TalmeRia.App.frmMainComponents;
+using Bralerio.TalmeRia.App.Forms.frmMainComponents;
 using Bralerio.TalmeRia.App.LinkedStandards;
 using System.Collections;
 
@@ -38,7 +39,7 @@ namespace Bralerio.TalmeRia.App
             get { return fieldLinkedStandards; }
         }
 
-        string fieldCurrentPartId, fieldCurrentStandardsCategoryId, fieldCulture = "en-US";
+        string fieldCurrentPartId = "", fieldCurrentStandardsCategoryId = "", fieldCulture = "en-US";
         DataTable fieldCurrentStandardsSubCategoryParts;
 
         public IList<string> fieldDemoIds = new List<string>();
@@ -155,6 +156,11 @@ namespace Bralerio.TalmeRia.App
         /// Formularz tabeli komórkowej
         /// </summary>
         frmMainGrid gridForm;
+
+        /// <summary>
+        /// Formularz pomocników (wały)
+        /// </summary>
+        frmMainHelpers helpersForm;
 
         public static frmMain me;
 
@@ -419,10 +425,12 @@ namespace Bralerio.TalmeRia.App
                 {
                     regKey.SetValue(Globals.REG_LAST_NODE, CurrentPartId);
                 }
-                catch (Exception)
+                catch (Exception) { }
+                try
                 {
                     regKey.SetValue(Globals.REG_DIR_PARTS, Globals.DIR_PARTS_SAVE_IN_USER);
                 }
+                catch (Exception) { }
                 try
                 {
                     regKey.SetValue(Globals.REG_SHOW_THREAD_HELP, HelpForThreadsVisible);
@@ -450,7 +458,8 @@ namespace Bralerio.TalmeRia.App
                 catch (Exception) { }
             }
 
-            Application.Exit();
+            if (e.CloseReason != CloseReason.ApplicationExitCall)
+                Application.Exit();
         }
 
         public void InsertPart(Boolean intoAssemlby)
@@ -521,9 +530,9 @@ namespace Bralerio.TalmeRia.App
                     string handleDir3D = Globals.DIR_PICTURES_3D + part.Picture3D;
 
                     if (File.Exists(handleDir2D))
-                        tabForms[1].SetImage(new Bitmap(handleDir2D));
+                        tabForms[1].SetImage(new Bitmap(File.OpenRead(handleDir2D)));
                     if (File.Exists(handleDir3D))
-                        tabForms[0].SetImage(new Bitmap(handleDir3D));
+                        tabForms[0].SetImage(new Bitmap(File.OpenRead(handleDir3D)));
 
                     SelectedPartName = part.CaptionName;
                     AllowInsertingPart(true);
@@ -734,6 +743,11 @@ namespace Bralerio.TalmeRia.App
             searchForm.ShowHint = DockState.DockRightAutoHide;
             searchForm.Show(dockPanel);
 
+            if (helpersForm == null)
+                helpersForm = new frmMainHelpers();
+            helpersForm.ShowHint = DockState.DockRightAutoHide;
+            helpersForm.Show(dockPanel);
+
             if (treeForm == null)
                 treeForm = new frmMainTree(this);
             treeForm.ShowHint = DockState.DockLeft;
@@ -933,6 +947,8 @@ namespace Bralerio.TalmeRia.App
                     return searchForm = new frmMainSearch(this);
                 else if (persistString == "frmMainTree")
                     return treeForm = new frmMainTree(this);
+                else if (persistString == frmMainHelpers.PERSIST_STRING)
+                    return helpersForm = new frmMainHelpers();
 
                 else return null;
             }
