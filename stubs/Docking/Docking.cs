@@ -119,7 +119,7 @@ namespace WeifenLuo.WinFormsUI
                 TabControl area = new TabControl();
                 area.Dock = style;
                 area.Visible = false;
-                area.Size = style == DockStyle.Top ? new Size(200, 110) : style == DockStyle.Bottom ? new Size(200, 190) : new Size(260, 200);
+                area.Size = style == DockStyle.Top ? new Size(200, 78) : style == DockStyle.Bottom ? new Size(200, 150) : new Size(270, 200);
                 areas[style] = area;
                 Controls.Add(area);
             }

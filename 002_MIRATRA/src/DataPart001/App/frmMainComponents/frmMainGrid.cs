@@ -93,6 +93,7 @@ namespace Bralerio.TalmeRia.App.frmMainComponents
 			if (fieldMain.CurrentPart != null)
 			{
 				grid.Show();
+				grid.TableStyles.Clear(); // Mono usuwa kolumny starego stylu o tej samej nazwie tabeli
 				grid.DataSource = fieldMain.CurrentPart.SubCategoryData;
 				grid.DataMember = fieldMain.CurrentPart.XmlTableName;
 			}
