@@ -15,15 +15,13 @@ namespace DataPart.Tests
         public void MainFormLoadsBothShippedCategoriesWithTheirMenusAndSavesTheLayoutOnClose()
         {
             Ui.ResetUser();
-            Ui.Run(() =>
+            Ui.WithMain(main =>
             {
-                frmMain main = Ui.StartMain();
                 Assert.Equal(new[] { "Screws", "Nuts" }, new[] { main.CategoryForms[0].CategoryName, main.CategoryForms[1].CategoryName });
                 Assert.Equal(new[] { "0", "1" }, new[] { main.CategoryForms[0].Id, main.CategoryForms[1].Id });
                 Assert.Equal(2, main.CategoryForms[0].CategoryMenuItem.DropDownItems.Count);
                 Assert.Equal(new List<string> { "D_0_1_11", "D_0_2_21", "D_1_1_11" }, main.DemoPartIds);
                 Assert.False(Globals.IS_REGISTERED);
-                main.Close();
             });
             string layout = File.ReadAllText(Globals.CONFIGURATION_PANELS_USER);
             Assert.Contains("frmMainCategory_1", layout);

@@ -92,13 +92,17 @@ namespace DataPart.Tests
             }
         }
 
-        /// <summary>Starts the main form as Program.Main does (Load runs on Show).</summary>
-        public static frmMain StartMain()
+        /// <summary>Starts the main form as Program.Main does (Load runs on Show), runs the test on it and closes it.</summary>
+        public static void WithMain(Action<frmMain> test)
         {
-            frmMain main = new frmMain();
-            main.Show();
-            Application.DoEvents();
-            return main;
+            Run(() =>
+            {
+                frmMain main = new frmMain();
+                main.Show();
+                Application.DoEvents();
+                try { test(main); }
+                finally { main.Close(); }
+            });
         }
 
         public static string TempFolder()
