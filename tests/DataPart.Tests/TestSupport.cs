@@ -81,6 +81,7 @@ namespace DataPart.Tests
         /// <summary>The program's user settings (HKCU) and user folder, as on a first run with no dialogs.</summary>
         public static void ResetUser()
         {
+            ResourcesManager.CultureInfo = System.Globalization.CultureInfo.GetCultureInfo("en-US");
             Registry.CurrentUser.DeleteSubKeyTree(Globals.REG_KEY, false);
             if (Directory.Exists(Globals.DIR_USER))
                 Directory.Delete(Globals.DIR_USER, true);
