@@ -87,6 +87,21 @@ namespace DataPart.Tests
                 Assert.Equal(new decimal[] { 12, 80, 5 }, new[] { length.CurrentMinimum, length.CurrentMaximum, length.CurrentIncrement });
                 Ui.Field<NumericUpDown>(length, "numeric").Value = 30;
                 Assert.Equal("30", main.CurrentPart.SubCategoryData.Tables["ISO4762"].Rows[2]["L"]);
+
+                // M8's chosen 60 stays when M5's range (8..50) is given to the editor on the way there.
+                Ui.Field<NumericUpDown>(length, "numeric").Value = 60;
+                grid.CurrentCell = new DataGridCell(0, 5);
+                Application.DoEvents();
+                Assert.Equal("60", main.CurrentPart.SubCategoryData.Tables["ISO4762"].Rows[2]["L"]);
+
+                // Another part's table hides the editors left open over the old one.
+                main.SelectNodeIdInCurrentTree("12");
+                Assert.False(Ui.Field<NumericUpDown>(length, "numeric").Visible);
+                grid.CurrentCell = new DataGridCell(1, 6);
+                ComboBox dinThread = ((DataGridComboBoxColumn)grid.TableStyles[0].GridColumnStyles["b"]).ColumnComboBox;
+                Assert.True(dinThread.Visible);
+                main.SelectNodeIdInCurrentTree("11");
+                Assert.False(dinThread.Visible);
             });
         }
 

@@ -40,7 +40,10 @@ namespace Bralerio.TalmeRia.GridColumns
             this.source = source;
             rowNumber = rowNum;
             if (fieldComboBox.Parent != DataGridTableStyle.DataGrid)
+            {
                 DataGridTableStyle.DataGrid.Controls.Add(fieldComboBox);
+                DataGridTableStyle.DataGrid.DataSourceChanged += delegate { fieldComboBox.Hide(); };
+            }
             fieldComboBox.Bounds = bounds;
             fieldComboBox.SelectedItem = Convert.ToString(GetColumnValueAtRow(source, rowNum));
             fieldComboBox.Visible = cellIsVisible;

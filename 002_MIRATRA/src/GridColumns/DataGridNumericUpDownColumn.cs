@@ -55,7 +55,10 @@ namespace Bralerio.TalmeRia.GridColumns
             this.source = source;
             rowNumber = rowNum;
             if (numeric.Parent != DataGridTableStyle.DataGrid)
+            {
                 DataGridTableStyle.DataGrid.Controls.Add(numeric);
+                DataGridTableStyle.DataGrid.DataSourceChanged += delegate { numeric.Hide(); };
+            }
             decimal value;
             showing = true;
             if (decimal.TryParse(Convert.ToString(GetColumnValueAtRow(source, rowNum)), NumberStyles.Number, DECIMAL_COMMA, out value))
@@ -79,7 +82,7 @@ namespace Bralerio.TalmeRia.GridColumns
 
         private void OnNumericValueChanged(object sender, EventArgs e)
         {
-            if (source == null || showing) return;
+            if (source == null || showing || !numeric.Visible) return; // ukryte pole: wartość przycięta do zakresu innego wiersza, nie wybrana
             ((DataRowView)source.List[rowNumber]).Row[MappingName] = numeric.Value.ToString(DECIMAL_COMMA);
             DataGridTableStyle.DataGrid.Invalidate();
         }
