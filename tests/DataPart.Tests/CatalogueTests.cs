@@ -45,6 +45,12 @@ namespace DataPart.Tests
                 Assert.Equal(new object[] { "22", "24", "28" }, new[] { sizes.Rows[0]["b"], sizes.Rows[1]["b"], sizes.Rows[2]["b"] });
                 Assert.Equal(new object[] { "4", "5", "6" }, new[] { sizes.Rows[0]["s"], sizes.Rows[1]["s"], sizes.Rows[2]["s"] });
 
+                // Another category's tree picks no part of the old one; its own part is picked by the user.
+                main.CategoryForms[1].tsCategoryItems.Items[0].PerformClick();
+                Assert.Equal("Screws ISO 4762 - Hexagon socket head cap screw", main.SelectedPartName);
+                main.SelectNodeIdInCurrentTree("11");
+                Assert.Equal("ISO 4032", main.CurrentPart.Norm);
+
                 main.FillTree("0", "Screws");
                 main.SelectNodeIdInCurrentTree("1");
                 Assert.Null(main.CurrentPart);

@@ -45,6 +45,7 @@ namespace Bralerio.TalmeRia.App.frmMainComponents
     public void Fill(string id)
     {
       tree.BeginUpdate();
+      tree.SelectedNode = null; // Mono: Clear() zaznaczyłby następny węzeł starego drzewa (AfterSelect)
       tree.Nodes.Clear();
       if (main.CurrentStandardsSubCategoryParts != null)
         AddChildren(tree.Nodes, id);
