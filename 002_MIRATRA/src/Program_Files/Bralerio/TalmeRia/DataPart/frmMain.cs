@@ -243,6 +243,7 @@ namespace Bralerio.TalmeRia.App
             StandardsNames.Sort();
             frmAbout about = new frmAbout(StandardsNames);
             about.ShowDialog();
+            about.Dispose(); // Mono: niezwolnione okno z oknami komunikatów psuje finalizator przy zamknięciu
 
             if (Globals.IS_REGISTERED)
             {
