@@ -34,6 +34,14 @@ namespace DataPart.Tests
             File.WriteAllText(file, "<Materials><Material default=\"false\"><Name>Brass</Name><Density>8500</Density><Parts/></Material></Materials>");
             Materials.Initialize(file);
             Assert.Equal(7850, Materials.GetDensity(0, 11));
+
+            // The file's decimal point, whatever the machine's culture.
+            System.Globalization.CultureInfo culture = System.Threading.Thread.CurrentThread.CurrentCulture;
+            System.Threading.Thread.CurrentThread.CurrentCulture = new System.Globalization.CultureInfo("pl-PL");
+            File.WriteAllText(file, "<Materials><Material default=\"true\"><Name>Brass</Name><Density>8500.5</Density><Parts/></Material></Materials>");
+            try { Materials.Initialize(file); }
+            finally { System.Threading.Thread.CurrentThread.CurrentCulture = culture; }
+            Assert.Equal(8500.5, Materials.GetDensity(0, 11));
         }
 
         [Fact]
@@ -48,6 +56,27 @@ namespace DataPart.Tests
             Assert.Contains("Message: first", lines);
             Assert.Contains("Exception: System.Exception: one", lines);
             Assert.Equal(lines.Length - 1, Array.IndexOf(lines, "Message: second"));
+        }
+
+        [Fact]
+        public void AFullLogIsMovedAsideUnderItsDatesAndAddedToOneOfTheSameDates()
+        {
+            System.Globalization.CultureInfo culture = System.Threading.Thread.CurrentThread.CurrentCulture;
+            System.Threading.Thread.CurrentThread.CurrentCulture = new System.Globalization.CultureInfo("en-US");
+            try
+            {
+                Directory.CreateDirectory(Globals.DIR_USER);
+                string file = Path.Combine(Globals.DIR_USER, "full-log.txt");
+                File.WriteAllText(file, "first\n" + new string('x', 512000) + "\n");
+                new Log2File(file);
+                File.WriteAllText(file, "second\n" + new string('x', 512000) + "\n");
+                new Log2File(file);
+                Assert.False(File.Exists(file));
+                string today = DateTime.Now.ToShortDateString().Replace("/", "-");
+                string[] rotated = File.ReadAllLines(Path.Combine(Globals.DIR_USER, "log (" + today + " - " + today + ").txt"));
+                Assert.Equal(new[] { "first", "second" }, Array.FindAll(rotated, line => !line.StartsWith("x")));
+            }
+            finally { System.Threading.Thread.CurrentThread.CurrentCulture = culture; }
         }
     }
 }

@@ -16,15 +16,24 @@ namespace DataPart.Tests
             Cad.Register();
             string folder = Ui.TempFolder();
             string output = null;
+            string model = Path.Combine(folder, "ISO 4762 - Hexagon socket head cap screw - M5.AD_PRT");
             Ui.WithMain(main =>
             {
                 Globals.DIR_PARTS_SAVE_IN_USER = folder;
                 CatalogueTests.Pick(main, 0, 0, "11");
                 CatalogueTests.Grid(main).CurrentCell = new DataGridCell(0, 0);
+                // A model the permissions refuse leaves no file behind, so the next insertion writes it.
+                bool[] permissions = Globals.PARTS_PERMISSIONS_LIST;
+                Globals.PARTS_PERMISSIONS_LIST = new bool[16];
+                Assert.StartsWith("The part cannot be inserted into the assembly.", Assert.Single(Ui.Messages(() => main.InsertPart(false))));
+                Globals.PARTS_PERMISSIONS_LIST = permissions;
+                Assert.False(File.Exists(model));
                 output = Cad.Output(() => Assert.Empty(Ui.Messages(() => main.InsertPart(false))));
+                // The wrapper goes on with the saved part the CAD opened again.
+                Assert.StartsWith("ISO 4762 - Hexagon socket head cap screw - M5__",
+                    Ui.Field<RenvonixWrapper>(main.CurrentPart, "renvonix").iadSession.Name);
             });
 
-            string model = Path.Combine(folder, "ISO 4762 - Hexagon socket head cap screw - M5.AD_PRT");
             Assert.Contains("d=10", File.ReadAllText(model));
             string[] saved = Directory.GetFiles(folder, "ISO 4762 - Hexagon socket head cap screw - M5__*.AD_PRT");
             Assert.Single(saved);
@@ -35,6 +44,24 @@ namespace DataPart.Tests
             Assert.DoesNotContain("Nazwa", output);
             Assert.DoesNotContain("Gwint", output);
             Assert.DoesNotContain("L_min", output);
+        }
+
+        [Fact]
+        public void CheckingTheDefaultsBoxPutsTheDefaultCoordinatesBack()
+        {
+            Ui.ResetUser();
+            Ui.Run(() =>
+            {
+                using (frmChoseAssemblyAndCoordinates form = new frmChoseAssemblyAndCoordinates(new System.Collections.Generic.List<string> { "Assembly" }))
+                {
+                    CheckBox defaults = Ui.Field<CheckBox>(form, "_checkBoxCoordinatesDefaults");
+                    defaults.CheckState = CheckState.Unchecked;
+                    Ui.Field<TextBox>(form, "_textBoxCoordinateX").Text = "25";
+                    Assert.Equal(25, form.X);
+                    defaults.CheckState = CheckState.Checked;
+                    Assert.Equal(new double[] { 10, 10, 10 }, new[] { form.X, form.Y, form.Z });
+                }
+            });
         }
 
         [Fact]

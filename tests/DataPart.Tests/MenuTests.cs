@@ -53,6 +53,10 @@ namespace DataPart.Tests
                 Assert.Equal("Nakrętki", Ui.Field<Bralerio.TalmeRia.App.frmMainComponents.frmMainTree>(main, "treeForm").TabText);
                 Assert.Equal(8, Ui.Field<WeifenLuo.WinFormsUI.DockPanel>(main, "dockPanel").Contents.Count);
             });
+            // Texts follow the language set after the file was named.
+            ResourcesManager.File = Globals.LOCALS_PROPERTIES;
+            ResourcesManager.CultureInfo = System.Globalization.CultureInfo.GetCultureInfo("en-US");
+            Assert.Equal("Settings", ResourcesManager.GetString("frmMain.menuSettings"));
         }
 
         [Fact]

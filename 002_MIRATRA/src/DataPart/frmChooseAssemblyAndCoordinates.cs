@@ -157,6 +157,8 @@ namespace Bralerio.TalmeRia.App
         /// <param name="e">Zdarzenie</param>
         private void _checkBoxCoordinatesDefaults_CheckStateChanged(object sender, EventArgs e)
         {
+            if (_checkBoxCoordinatesDefaults.Checked)
+                SetDefaultCoordinates();
             ActivateCoordinatesTextBoxes();
         }
         /// <summary>

@@ -181,7 +181,7 @@ namespace Bralerio.TalmeRia.App.Commons
                                         name = itemNode.InnerText;
                                         break;
                                     case "Density":
-                                        density = Convert.ToDouble(itemNode.InnerText);
+                                        density = Convert.ToDouble(itemNode.InnerText, System.Globalization.CultureInfo.InvariantCulture);
                                         break;
                                     case "Parts":
                                         if(itemNode.HasChildNodes)

@@ -231,15 +231,14 @@ namespace Bralerio.TalmeRia.App
             // Sprawdzanie czy taki plik już nie istnieje
             if (!File.Exists(file))
             {
+                CryptoClient cc = new CryptoClient();
+
+                byte[] buf = cc.OpenFile(DateTime.Now.Ticks, Globals.DIR_PARTS + partFileName,
+                    Globals.PARTS_PERMISSIONS_LIST, Globals.DATE_APPLICATION);
+
                 // Tworzenie pliku
                 using (global::System.IO.Stream s = File.Create(file))
                 {
-                    CryptoClient cc = new CryptoClient();
-
-                    byte[] buf = cc.OpenFile(DateTime.Now.Ticks, Globals.DIR_PARTS + partFileName,
-                        Globals.PARTS_PERMISSIONS_LIST, Globals.DATE_APPLICATION);
-
-
                     s.Write(buf, 0, buf.Length);
                 }
             }

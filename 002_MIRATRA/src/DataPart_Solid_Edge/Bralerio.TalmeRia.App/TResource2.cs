@@ -18,11 +18,11 @@ namespace Bralerio.TalmeRia.App
         {
             get
             {
-                return _file;
+                return GetFullFile(_file);
             }
             set
             {
-                _file = GetFullFile(value);
+                _file = value;
             }
         }
 

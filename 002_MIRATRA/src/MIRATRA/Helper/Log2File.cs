@@ -22,7 +22,14 @@ namespace Bralerio.TalmeRia.App
                 FileInfo fi = new FileInfo(file);
                 if (fi.Length >= _fileLength)
                 {
-                    fi.MoveTo(Globals.DIR_USER + "\\log (" + fi.CreationTime.ToShortDateString() + " - " + System.DateTime.Now.ToShortDateString() + ").txt");
+                    string rotated = Globals.DIR_USER + "\\log (" + fi.CreationTime.ToShortDateString().Replace("/", "-") + " - " + System.DateTime.Now.ToShortDateString().Replace("/", "-") + ").txt";
+                    if (File.Exists(rotated))
+                    {
+                        File.AppendAllText(rotated, File.ReadAllText(file));
+                        fi.Delete();
+                    }
+                    else
+                        fi.MoveTo(rotated);
                 }
             }
         }

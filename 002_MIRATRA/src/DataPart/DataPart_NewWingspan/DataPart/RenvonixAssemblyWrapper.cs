@@ -332,7 +332,7 @@ namespace Bralerio.TalmeRia.App
                 iadSession.SaveAs(ref satFileName, name);
                 iadSession.Close(true);
 
-                root.OpenFile(prefix + name + ".AD_PRT"); // Otwórz 
+                iadSession = root.OpenFile(prefix + name + ".AD_PRT"); // Otwórz 
 
                 //sprawdzenie czy sesja czy design session nie jest nulem
                 if (iadSession == null)
