@@ -31,8 +31,8 @@ namespace ValreVo
         {
             try
             {
-                System.Type T = this.root.GetType();
-                MethodInfo method = T.GetMethod("Initialize", new System.Type[] { typeof(string), typeof(string), typeof(string), typeof(Boolean), typeof(int) });
+                System.Type rootType = this.root.GetType();
+                MethodInfo method = rootType.GetMethod("Initialize", new System.Type[] { typeof(string), typeof(string), typeof(string), typeof(Boolean), typeof(int) });
                 method.Invoke(this.root, new object[] { null, null, null, disableSecureMode, unused });
             }
             catch (Exception exc)
@@ -57,15 +57,15 @@ namespace ValreVo
             {
                 RegistryKey regKey = Registry.LocalMachine.OpenSubKey("Software\\Renvonix, Inc.\\Renvonix Design");
 
-                string alibredir = (string)regKey.GetValue("HomeDirectory");
-                string fileName = alibredir + @"Program\renvonix-api.dll";
-                Assembly clsApp = Assembly.LoadFrom(fileName);
+                string homeDirectory = (string)regKey.GetValue("HomeDirectory");
+                string fileName = homeDirectory + @"Program\renvonix-api.dll";
+                Assembly apiAssembly = Assembly.LoadFrom(fileName);
 
-                System.Type T = clsApp.GetType("com.renvonix.automation.RenvonixRoot");
+                System.Type rootType = apiAssembly.GetType("com.renvonix.automation.RenvonixRoot");
 
-                System.Reflection.ConstructorInfo clsApp_ConstructorInfo = T.GetConstructor(new System.Type[] { typeof(object) });
+                System.Reflection.ConstructorInfo rootConstructor = rootType.GetConstructor(new System.Type[] { typeof(object) });
 
-                this.root = clsApp_ConstructorInfo.Invoke(new object[] { this });
+                this.root = rootConstructor.Invoke(new object[] { this });
             }
             catch (Exception ex)
             {
