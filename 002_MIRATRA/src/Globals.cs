@@ -186,8 +186,8 @@ namespace Bralerio.TalmeRia.App
 
   public static readonly string ADD_ON_DIR = DIR_DATA + "\\Allibre_AddON\\";
   public static String RENVONIX_VERSION = "";
-  public static String ALLIBRE_HOME_DIRECTORY = "";
-  public static readonly string ALLIBRE_ADDON_TALMERIA = "Program\\AddOns\\TalmeRiaAddOn\\";
+  public static String RENVONIX_HOME_DIRECTORY = "";
+  public static readonly string RENVONIX_ADDON_TALMERIA = "Program\\AddOns\\TalmeRiaAddOn\\";
 
   //Extended width for the grid column, so a grid can display at the end of table
   public static readonly int COLUMN_EXTRA_WIDTH = 35;

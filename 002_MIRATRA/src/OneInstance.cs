@@ -29,7 +29,7 @@ namespace Bralerio.TalmeRia.App
         /// <returns>Instancja procesu.</returns>
         public static Process GetRunningInstance()
         {
-            Assembly assm = Assembly.GetEntryAssembly();
+            Assembly entryAssembly = Assembly.GetEntryAssembly();
             Process currentProcess = Process.GetCurrentProcess();
 
             // Wyszukanie wszystkich wystąpień procesu z aktualną nazwą.
@@ -42,7 +42,7 @@ namespace Bralerio.TalmeRia.App
                 if (process.Id != currentProcess.Id)
                 {
                     // Czy nazwa pliku wykonywalnego jest tożsama z plikiem uruchomionym?
-                    if (assm.Location.Replace("/", "\\") ==
+                    if (entryAssembly.Location.Replace("/", "\\") ==
                         process.MainModule.FileName)
                     {
                         instance = process;
@@ -65,7 +65,7 @@ namespace Bralerio.TalmeRia.App
         /// </summary>
         /// <param name="mutexName">Nazwa mutex-a.</param>
         /// <returns>True - istnieją procesy utworzone z tym mutex-em. False - nie istnieją procesy.</returns>
-        public static bool MutexRuningProceses(string mutexName)
+        public static bool MutexRunningProcesses(string mutexName)
         {
             if (CreateMutex(IntPtr.Zero, true, mutexName) != 0 &&
                 GetLastError() == ERROR_ALREADY_EXISTS)

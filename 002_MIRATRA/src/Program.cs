@@ -21,7 +21,7 @@ namespace Bralerio.TalmeRia.App
 		[STAThread]
     static void Main()
 		{
-      OneInstance.MutexRuningProceses(Globals.MUTEX_NAME);
+      OneInstance.MutexRunningProcesses(Globals.MUTEX_NAME);
       if (OneInstance.GetRunningInstance() == null)
       {
         Application.EnableVisualStyles();

@@ -118,11 +118,8 @@ namespace Bralerio.TalmeRia.App
             try
             {
                 // Sprawdź czy parametry modelu są poprawnie pobrane, jeśli nie to zwróc status(changed) = false 
-                IADParameter Parameter;
-                foreach (object tempObj in Parameters)
+                foreach (IADParameter Parameter in Parameters)
                 {
-                    Parameter = (IADParameter)tempObj;
-
                     if (Parameter.Name == parameterName)
                     {
                         // Set the units to the correct parameter type  
@@ -285,10 +282,8 @@ namespace Bralerio.TalmeRia.App
                 // Wyczysz zawartośc tabeli parameters
 
                 parameters.Clear();
-                IADParameter param;
-                foreach (object obj in iadSession.Parameters)
+                foreach (IADParameter param in iadSession.Parameters)
                 {
-                    param = (IADParameter)obj;
                     parameters.Add(param.Name, param);
                 } // Dodaj parametry wczytane z obiektu do lokalnej zmiennej(listy)
 
@@ -303,7 +298,7 @@ namespace Bralerio.TalmeRia.App
                         NumberFormatInfo provider = new NumberFormatInfo();
                         provider.NumberDecimalSeparator = ",";
                         // Pobierz wymiary z obiektu XML
-                        n = (double)Convert.ToDouble(row[column.ColumnName], provider);
+                        n = Convert.ToDouble(row[column.ColumnName], provider);
                         // Przypisz wymiary, nazwę parametru do zmiennej metody ustawiającej wymiary modelu,
                         // i wywołaj je
                         SetParameterValue(column.ColumnName, n);
@@ -328,7 +323,7 @@ namespace Bralerio.TalmeRia.App
                 prefix = file.Substring(0, file.LastIndexOf("\\") + 1);
                 name = name.Remove(name.LastIndexOf(".")) + suffix;
 
-                object satFileName = (object)(prefix + name + ".AD_PRT");
+                object satFileName = prefix + name + ".AD_PRT";
                 iadSession.SaveAs(ref satFileName, name);
                 iadSession.Close(true);
 
@@ -350,7 +345,7 @@ namespace Bralerio.TalmeRia.App
             return changed;
         } // Koniec metody GetPart
 
-        double[] wspolrzedneTransromacji(double dx, double dy, double dz)
+        double[] wspolrzedneTransformacji(double dx, double dy, double dz)
         {
             //macierz transofmracji
             double[] macierzObrotu = new double[16];

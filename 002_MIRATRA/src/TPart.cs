@@ -93,7 +93,7 @@ namespace Bralerio.TalmeRia.App
         #region Help Functions
         public bool IsThread(string parameterName)
         {
-            return (Convert.ToInt32(fieldSubCategoryData.Tables[fieldIsToReadXmlTableName].Rows[0][parameterName]) == 3);
+            return (Convert.ToInt32(fieldSubCategoryData.Tables[fieldIsToReadXmlTableName].Rows[0][parameterName]) == (int)Is2Read.ShowReadThread);
         }
 
         public bool IsToRead(string parameterName)
@@ -200,25 +200,25 @@ namespace Bralerio.TalmeRia.App
             // Odczytuje, czy okno ma być wyświetlane
             RegistryKey rk = Registry.CurrentUser;
             rk = rk.OpenSubKey(Globals.REG_KEY, RegistryKeyPermissionCheck.ReadSubTree);
-            bool b = true;
+            bool displaySaveInfo = true;
             if (rk != null)
             {
-                b = Convert.ToBoolean(rk.GetValue(Globals.REG_DISPLAY_DLG_SAVE_INFO, true));
+                displaySaveInfo = Convert.ToBoolean(rk.GetValue(Globals.REG_DISPLAY_DLG_SAVE_INFO, true));
                 rk.Close();
             }
             #endregion
-            bool b2 = false;
-            if (b)
+            bool canceled = false;
+            if (displaySaveInfo)
             {
                 dlgSaveInfo info = new dlgSaveInfo();
                 info.ShowDialog(frmMain.me);
-                b2 = info.canceled;
+                canceled = info.canceled;
             }
-            if (!b2)
+            if (!canceled)
             {
                 string file = this.GetPartFileName(fileFormat, toAdd);
 
-                string filePath = CreateNewPartFile(file, session);
+                CreateNewPartFile(file, session);
 
                 return file;
             }
@@ -250,7 +250,7 @@ namespace Bralerio.TalmeRia.App
         {
             string txt = this.fieldCaptionName + toAdd;
             txt = txt.Replace("/", " ");
-            txt = txt.Replace(":", "-"); ;
+            txt = txt.Replace(":", "-");
             txt = txt.Replace("\\", " ");
 
             if (Globals.DIR_PARTS_SAVE_IN_USER == "" || Globals.DIR_PARTS_SAVE_IN_USER == null)

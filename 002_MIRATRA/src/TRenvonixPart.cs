@@ -80,7 +80,7 @@ namespace Bralerio.TalmeRia.App
                         string FilePart = CreatePartFile(renvonix, Globals.FileFormatRenvonix, this.GetStringToAdd(row), this.GetAssemblySession());
                         if (FilePart == null) return;
                         if (renvonix.GetPart(Plik,
-                            6,
+                            SAT_VER,
                             this.XmlTableName,
                             this.SubCategoryData,
                             parameters,
@@ -113,7 +113,7 @@ namespace Bralerio.TalmeRia.App
         {
             string Plik = GetPartFileName(Globals.FileFormatSat, " - " + Convert.ToString(row[Globals.COLUMN_NAME]));
             return renvonix.GetPart(Plik,
-                6,
+                SAT_VER,
                 this.XmlTableName,
                 this.SubCategoryData,
                 parameters,

@@ -463,7 +463,7 @@ namespace Bralerio.TalmeRia.App
                 Application.Exit();
         }
 
-        public void InsertPart(Boolean intoAssemlby)
+        public void InsertPart(Boolean intoAssembly)
         {
             this.Cursor = Cursors.WaitCursor;
 
@@ -500,7 +500,7 @@ namespace Bralerio.TalmeRia.App
 
                     if (isSelectedItem && CurrentPart != null)
                     {
-                        CurrentPart.InsertPart(((DataRowView)BindingContext[CurrentPart.SubCategoryData, CurrentPart.XmlTableName].Current).Row, intoAssemlby);
+                        CurrentPart.InsertPart(((DataRowView)BindingContext[CurrentPart.SubCategoryData, CurrentPart.XmlTableName].Current).Row, intoAssembly);
                     }
                     else MessagesManager.Warning("wrnDemoDraw");
                 }
@@ -701,10 +701,8 @@ namespace Bralerio.TalmeRia.App
             if (CategoryForms == null) return;
 
             DockState state = DockState.Unknown;
-            frmMainCategory category;
-            foreach (frmMainCategory cat in CategoryForms)
+            foreach (frmMainCategory category in CategoryForms)
             {
-                category = cat;
                 if (category.Visible)
                 {
                     state = category.VisibleState;
@@ -712,9 +710,8 @@ namespace Bralerio.TalmeRia.App
                 }
             }
 
-            foreach (frmMainCategory cat in CategoryForms)
+            foreach (frmMainCategory category in CategoryForms)
             {
-                category = cat;
                 if (!category.Visible && state != DockState.Unknown)
                 {
                     category.ShowHint = state;
@@ -904,7 +901,7 @@ namespace Bralerio.TalmeRia.App
                 HelpForThreadsVisible = Convert.ToBoolean(regKey.GetValue(Globals.REG_SHOW_THREAD_HELP, true));
             else
             {
-                Globals.ALLIBRE_HOME_DIRECTORY =  GetRenvonixHomeDirectory();
+                Globals.RENVONIX_HOME_DIRECTORY =  GetRenvonixHomeDirectory();
                 HelpForThreadsVisible = false;
             }
         }

@@ -245,9 +245,9 @@ namespace Bralerio.TalmeRia.App.frmMainComponents
 		private void AddColumns()
 		{
 			//tady to je, pokud pibudou dal jazyky = tebky sloupce upravit pro ToolBar (text) i Parts (model, nod)
-			fieldParts.Columns.Add("Localized_Node", "".GetType());
-			fieldParts.Columns.Add("Localized_Name", "".GetType());
-			fieldToolBar.Columns.Add("Localized_Name", "".GetType());
+			fieldParts.Columns.Add("Localized_Node", typeof(string));
+			fieldParts.Columns.Add("Localized_Name", typeof(string));
+			fieldToolBar.Columns.Add("Localized_Name", typeof(string));
 		}
 
 		/// <summary>
@@ -350,22 +350,19 @@ namespace Bralerio.TalmeRia.App.frmMainComponents
 
 		private void HighlightActiveCategory(string name)
 		{
-			ToolStripItem tToolStrip;
 			foreach (ToolStripButton ts in this.tsCategoryItems.Items)
 			{
-				tToolStrip = (ToolStripItem)ts;
-				tToolStrip.BackColor = System.Drawing.Color.Empty;
-				if (tToolStrip.Name == name) tToolStrip.BackColor = System.Drawing.SystemColors.Highlight;
+				ts.BackColor = System.Drawing.Color.Empty;
+				if (ts.Name == name) ts.BackColor = System.Drawing.SystemColors.Highlight;
 			}
 			foreach (ToolStripMenuItem tsm in this.fieldCategoryMenuItem.DropDownItems)
 			{
-				tToolStrip = (ToolStripItem)tsm;
-				tToolStrip.BackColor = System.Drawing.Color.Empty;
-				tToolStrip.ForeColor = System.Drawing.SystemColors.ControlText;
-				if (tToolStrip.Name == name)
+				tsm.BackColor = System.Drawing.Color.Empty;
+				tsm.ForeColor = System.Drawing.SystemColors.ControlText;
+				if (tsm.Name == name)
 				{
-					tToolStrip.BackColor = System.Drawing.SystemColors.Highlight;
-					tToolStrip.ForeColor = System.Drawing.SystemColors.HighlightText;
+					tsm.BackColor = System.Drawing.SystemColors.Highlight;
+					tsm.ForeColor = System.Drawing.SystemColors.HighlightText;
 				}
 			}
 		}

@@ -268,7 +268,7 @@ namespace Bralerio.TalmeRia.App.frmMainComponents
 						decimal min = 1;
 						decimal max = 1000000;
 						decimal increment = 1;
-						int decimalPlaces = 1; ;
+						int decimalPlaces = 1;
 						GetNumericCtrlParameters(columnName, tbl.Rows[0], ref min, ref max, ref increment, ref decimalPlaces);
 						return new DataGridNumericUpDownColumn(color1, color2, foreColor, decimalPlaces, min, max, increment);
 					default:
