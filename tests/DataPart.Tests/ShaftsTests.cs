@@ -69,7 +69,7 @@ namespace DataPart.Tests
                 view.GradesNumber = 2;
                 Assert.Equal(2, grades.Count);
                 Assert.Equal(7, grades[1].DiameterValue);
-                Assert.Equal("L2", grades[1].LenghtName);
+                Assert.Equal("L2", grades[1].LengthName);
             });
         }
     }

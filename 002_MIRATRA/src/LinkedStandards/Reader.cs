@@ -6,13 +6,6 @@ using System.Xml;
 namespace Bralerio.TalmeRia.App.LinkedStandards
 {
     /// <summary>
-    /// Grupy norm powiązanych ze sobą (np. ISO 4762 i DIN 912).
-    /// </summary>
-    public class LinkedStandards : List<LinkedStandardsEntry>
-    {
-    }
-
-    /// <summary>
     /// Czyta linked_standards.xml:
     /// &lt;LinkedStandards&gt;&lt;Entry&gt;&lt;Standard CategoryId="0" Norm="ISO 4762"/&gt;...&lt;/Entry&gt;&lt;/LinkedStandards&gt;
     /// </summary>

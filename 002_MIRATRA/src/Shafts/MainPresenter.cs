@@ -8,15 +8,15 @@ namespace Bralerio.TalmeRia.App.Shafts
 {
     public class MainPresenter
     {
-        private const int MIN_STAIRS_NR = 1;
-        private const int MAX_STAIRS_NR = 20;
+        private const int MIN_GRADES_NR = 1;
+        private const int MAX_GRADES_NR = 20;
 
         private RenvonixWrapper renvonix;
         private IAutomationHook automationHook;
 
         private IMainView view;
 
-        private BindingList<Grade> stairsList;
+        private BindingList<Grade> gradesList;
 
         #region "Constructors"
         public MainPresenter(IMainView view)
@@ -25,39 +25,39 @@ namespace Bralerio.TalmeRia.App.Shafts
             this.view = view;
             this.renvonix = new RenvonixWrapper(null);
 
-            stairsList = new BindingList<Grade>();
+            gradesList = new BindingList<Grade>();
 
             this.view.Initialize += new EventHandler(OnViewInit);
-            this.view.GradeNumberChanged += new EventHandler(OnViewStairNumberChanged);
-            this.view.Generate += new EventHandler(OnViewGenerete);
+            this.view.GradeNumberChanged += new EventHandler(OnViewGradesNumberChanged);
+            this.view.Generate += new EventHandler(OnViewGenerate);
         }
         #endregion
 
         #region "Event Hanlders"
         private void OnViewInit(object sender, EventArgs e)
         {
-            view.MinimumStairsNumber = MIN_STAIRS_NR;
-            view.MaximumStairsNumber = MAX_STAIRS_NR;
+            view.MinimumGradesNumber = MIN_GRADES_NR;
+            view.MaximumGradesNumber = MAX_GRADES_NR;
 
             view.GradesNumber = 1;
-            stairsList.Add(new Grade(1, 0, 0));
-            view.GradeList = stairsList;
+            gradesList.Add(new Grade(1, 0, 0));
+            view.GradeList = gradesList;
         }
 
-        private void OnViewStairNumberChanged(object sender, EventArgs e)
+        private void OnViewGradesNumberChanged(object sender, EventArgs e)
         {
-            while (stairsList.Count > view.GradesNumber)
+            while (gradesList.Count > view.GradesNumber)
             {
-                stairsList.RemoveAt(stairsList.Count - 1);
+                gradesList.RemoveAt(gradesList.Count - 1);
             }
 
-            for (int i = stairsList.Count; i < view.GradesNumber; i++)
+            for (int i = gradesList.Count; i < view.GradesNumber; i++)
             {
-                stairsList.Add(new Grade(stairsList.Count + 1, 0, 0));
+                gradesList.Add(new Grade(gradesList.Count + 1, 0, 0));
             }
         }
 
-        private void OnViewGenerete(object sender, EventArgs e)
+        private void OnViewGenerate(object sender, EventArgs e)
         {
             string temp_file = CopyBaseFileToTemp();
 
@@ -66,13 +66,13 @@ namespace Bralerio.TalmeRia.App.Shafts
                 return;
             }
 
-            foreach (Grade grade in stairsList)
+            foreach (Grade grade in gradesList)
             {
                 renvonix.SetParameterValue(grade.DiameterName, (double)grade.DiameterValue);
-                renvonix.SetParameterValue(grade.LenghtName, (double)grade.LengthValue);
+                renvonix.SetParameterValue(grade.LengthName, (double)grade.LengthValue);
             }
 
-            for (int i = stairsList.Count + 1; i <= MAX_STAIRS_NR; i++)
+            for (int i = gradesList.Count + 1; i <= MAX_GRADES_NR; i++)
             {
                 renvonix.SetParameterValue(Grade.DIAMETER_PREFIX + i, 0);
                 renvonix.SetParameterValue(Grade.LENGTH_PREFIX + i, 0);

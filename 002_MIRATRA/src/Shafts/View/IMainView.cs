@@ -5,8 +5,8 @@ namespace Bralerio.TalmeRia.App.Shafts.View
 public interface IMainView
 {
     int GradesNumber { get; set; }
-    int MinimumStairsNumber { set; }
-    int MaximumStairsNumber { set; }
+    int MinimumGradesNumber { set; }
+    int MaximumGradesNumber { set; }
     System.ComponentModel.BindingList<Bralerio.TalmeRia.App.Shafts.Grade> GradeList { set; }
 
     event EventHandler Generate;

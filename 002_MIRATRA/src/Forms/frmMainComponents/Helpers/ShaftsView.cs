@@ -21,7 +21,7 @@ namespace Bralerio.TalmeRia.App.Forms.frmMainComponents.Helpers
         private System.Windows.Forms.DataGridViewTextBoxColumn DiameterColumn;
         private System.Windows.Forms.DataGridViewTextBoxColumn LengthColumn;
         private System.Windows.Forms.DataGridViewTextBoxColumn DiameterNameColumn;
-        private System.Windows.Forms.DataGridViewTextBoxColumn LenghtNameColumn;
+        private System.Windows.Forms.DataGridViewTextBoxColumn LengthNameColumn;
         private System.Windows.Forms.PictureBox logoPictureBox;
         private System.ComponentModel.IContainer components = null;
 
@@ -59,19 +59,19 @@ namespace Bralerio.TalmeRia.App.Forms.frmMainComponents.Helpers
             set { gradesNumberUpAndDown.Value = value; }
         }
 
-        public int MinimumStairsNumber
+        public int MinimumGradesNumber
         {
             set { gradesNumberUpAndDown.Minimum = value; }
         }
 
-        public int MaximumStairsNumber
+        public int MaximumGradesNumber
         {
             set { gradesNumberUpAndDown.Maximum = value; }
         }
 
         #endregion
 
-        private void OnStairsNumberChanged(object sender, EventArgs e)
+        private void OnGradesNumberChanged(object sender, EventArgs e)
         {
             if (GradeNumberChanged != null)
                 GradeNumberChanged(this, EventArgs.Empty);
@@ -95,7 +95,7 @@ namespace Bralerio.TalmeRia.App.Forms.frmMainComponents.Helpers
             if (Initialize != null)
                 Initialize(this, EventArgs.Empty);
 
-            this.gradesNumberUpAndDown.ValueChanged += new EventHandler(OnStairsNumberChanged);
+            this.gradesNumberUpAndDown.ValueChanged += new EventHandler(OnGradesNumberChanged);
             this.generateBtn.Click += new EventHandler(OnGenerateClick);
         }
 
@@ -121,7 +121,7 @@ namespace Bralerio.TalmeRia.App.Forms.frmMainComponents.Helpers
             this.DiameterColumn = new System.Windows.Forms.DataGridViewTextBoxColumn();
             this.LengthColumn = new System.Windows.Forms.DataGridViewTextBoxColumn();
             this.DiameterNameColumn = new System.Windows.Forms.DataGridViewTextBoxColumn();
-            this.LenghtNameColumn = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.LengthNameColumn = new System.Windows.Forms.DataGridViewTextBoxColumn();
             this.generateBtn = new System.Windows.Forms.Button();
             this.logoPictureBox = new System.Windows.Forms.PictureBox();
             this.tableLayoutPanel1.SuspendLayout();
@@ -198,7 +198,7 @@ namespace Bralerio.TalmeRia.App.Forms.frmMainComponents.Helpers
             this.DiameterColumn,
             this.LengthColumn,
             this.DiameterNameColumn,
-            this.LenghtNameColumn});
+            this.LengthNameColumn});
             this.tableLayoutPanel1.SetColumnSpan(this.gradesGrid, 2);
             this.gradesGrid.DataMember = "Stair";
             this.gradesGrid.Dock = System.Windows.Forms.DockStyle.Fill;
@@ -243,14 +243,14 @@ namespace Bralerio.TalmeRia.App.Forms.frmMainComponents.Helpers
             this.DiameterNameColumn.Visible = false;
             this.DiameterNameColumn.Width = 141;
             // 
-            // LenghtNameColumn
+            // LengthNameColumn
             // 
-            this.LenghtNameColumn.DataPropertyName = "LenghtName";
-            this.LenghtNameColumn.HeaderText = "[LenghtNameColumn]";
-            this.LenghtNameColumn.Name = "LenghtNameColumn";
-            this.LenghtNameColumn.ReadOnly = true;
-            this.LenghtNameColumn.Visible = false;
-            this.LenghtNameColumn.Width = 132;
+            this.LengthNameColumn.DataPropertyName = "LengthName";
+            this.LengthNameColumn.HeaderText = "[LengthNameColumn]";
+            this.LengthNameColumn.Name = "LengthNameColumn";
+            this.LengthNameColumn.ReadOnly = true;
+            this.LengthNameColumn.Visible = false;
+            this.LengthNameColumn.Width = 132;
             // 
             // generateBtn
             // 

@@ -48,7 +48,7 @@ namespace Bralerio.TalmeRia.App.Shafts
             }
         }
 
-        public string LenghtName
+        public string LengthName
         {
             get
             {
