@@ -81,7 +81,7 @@ namespace Bralerio.TalmeRia.App
     {
       get
       {
-        return Environment.GetFolderPath(Environment.SpecialFolder.Personal).ToString() + "\\" + APPLICATION_NAME;
+        return Environment.GetFolderPath(Environment.SpecialFolder.Personal) + "\\" + APPLICATION_NAME;
       }
     }
     
@@ -93,7 +93,7 @@ namespace Bralerio.TalmeRia.App
       get
       {
                 return
-                    Environment.GetFolderPath(Environment.SpecialFolder.ApplicationData).ToString()
+                    Environment.GetFolderPath(Environment.SpecialFolder.ApplicationData)
                     + "\\Bralerio\\"
                     + APPLICATION_NAME + "\\"
                     + GetVersionType + "\\";

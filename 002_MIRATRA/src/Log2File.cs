@@ -55,9 +55,9 @@ namespace Bralerio.TalmeRia.App
             Directory.CreateDirectory(Globals.DIR_USER);
             using (StreamWriter sw = new StreamWriter(_fileName, true))
             {
-                string machine = "MachineName: " + Environment.MachineName.ToString() + sw.NewLine;
+                string machine = "MachineName: " + Environment.MachineName + sw.NewLine;
                 machine += "OSVersion: " + Environment.OSVersion.ToString() + sw.NewLine;
-                machine += "UserName: " + Environment.UserName.ToString() + sw.NewLine;
+                machine += "UserName: " + Environment.UserName + sw.NewLine;
                 sw.Write(machine);
             }
         }
