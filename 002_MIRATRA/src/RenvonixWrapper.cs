@@ -332,7 +332,7 @@ namespace Bralerio.TalmeRia.App
                 //sprawdzenie czy sesja czy design session nie jest nulem
                 if (iadSession == null)
                 {
-                    MessagesManager.Error("errAllibreSessionNull", "", "");
+                    MessagesManager.Error("errRenvonixSessionNull", "", "");
                     return changed;
                 }
 
