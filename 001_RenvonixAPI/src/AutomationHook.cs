@@ -58,6 +58,7 @@ namespace ValreVo
                 RegistryKey regKey = Registry.LocalMachine.OpenSubKey("Software\\Renvonix, Inc.\\Renvonix Design");
 
                 string homeDirectory = (string)regKey.GetValue("HomeDirectory");
+                regKey.Close();
                 string fileName = homeDirectory + @"Program\renvonix-api.dll";
                 Assembly apiAssembly = Assembly.LoadFrom(fileName);
 
