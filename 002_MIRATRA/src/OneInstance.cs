@@ -11,9 +11,7 @@ namespace Bralerio.TalmeRia.App
         private static extern bool ShowWindowAsync(IntPtr hWnd, int cmdShow);
         [DllImport("User32.dll")]
         private static extern bool SetForegroundWindow(IntPtr hWnd);
-        [DllImport("Kernel32.dll")]
-        private static extern int GetLastError();
-        [DllImport("Kernel32.dll", EntryPoint = "CreateMutexA")]
+        [DllImport("Kernel32.dll", EntryPoint = "CreateMutexA", SetLastError = true)]
         private static extern int CreateMutex(IntPtr lpMutexAttributes, bool InitialOwner, string MutexName);
 
         private const int ERROR_ALREADY_EXISTS = 183;
@@ -41,15 +39,25 @@ namespace Bralerio.TalmeRia.App
             {
                 if (process.Id != currentProcess.Id)
                 {
-                    // Czy nazwa pliku wykonywalnego jest tożsama z plikiem uruchomionym?
-                    if (entryAssembly.Location.Replace("/", "\\") ==
-                        process.MainModule.FileName)
+                    try
                     {
-                        instance = process;
-                        break;
+                        // Czy nazwa pliku wykonywalnego jest tożsama z plikiem uruchomionym?
+                        if (entryAssembly.Location.Replace("/", "\\") ==
+                            process.MainModule.FileName)
+                        {
+                            instance = process;
+                            break;
+                        }
+                    }
+                    // Proces innego użytkownika lub innej bitowości nie udostępnia swoich modułów.
+                    catch (System.ComponentModel.Win32Exception)
+                    {
                     }
                 }
             }
+            foreach (Process process in processes)
+                if (process != instance) process.Dispose();
+            currentProcess.Dispose();
             // Jeżeli proces będzie istniał to pokaż go.
             if (instance != null)
             {
@@ -68,7 +76,7 @@ namespace Bralerio.TalmeRia.App
         public static bool MutexRunningProcesses(string mutexName)
         {
             if (CreateMutex(IntPtr.Zero, true, mutexName) != 0 &&
-                GetLastError() == ERROR_ALREADY_EXISTS)
+                Marshal.GetLastWin32Error() == ERROR_ALREADY_EXISTS)
             {
                 return true;
             }

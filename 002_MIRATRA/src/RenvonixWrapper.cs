@@ -290,23 +290,29 @@ namespace Bralerio.TalmeRia.App
                 // Otwieramy transakcję aby zmienić parametry modelu
                 iadSession.Parameters.OpenParameterTransaction();
                 double n;
-                foreach (DataColumn column in subCategoryData.Tables[xmlTableName].Columns)
+                try
                 {
-                    //Ustawienia parametrów, jeżeli właśnie te dane mamy zmienić(Is2Read == Is2Read2Change)
-                    if (IsToRead(column.ColumnName, subCategoryData, xmlTableName))
+                    foreach (DataColumn column in subCategoryData.Tables[xmlTableName].Columns)
                     {
-                        NumberFormatInfo provider = new NumberFormatInfo();
-                        provider.NumberDecimalSeparator = ",";
-                        // Pobierz wymiary z obiektu XML
-                        n = Convert.ToDouble(row[column.ColumnName], provider);
-                        // Przypisz wymiary, nazwę parametru do zmiennej metody ustawiającej wymiary modelu,
-                        // i wywołaj je
-                        SetParameterValue(column.ColumnName, n);
-                    } // Sprawdzenie czy parametr jest do odczytu czy nie
+                        //Ustawienia parametrów, jeżeli właśnie te dane mamy zmienić(Is2Read == Is2Read2Change)
+                        if (IsToRead(column.ColumnName, subCategoryData, xmlTableName))
+                        {
+                            NumberFormatInfo provider = new NumberFormatInfo();
+                            provider.NumberDecimalSeparator = ",";
+                            // Pobierz wymiary z obiektu XML
+                            n = Convert.ToDouble(row[column.ColumnName], provider);
+                            // Przypisz wymiary, nazwę parametru do zmiennej metody ustawiającej wymiary modelu,
+                            // i wywołaj je
+                            SetParameterValue(column.ColumnName, n);
+                        } // Sprawdzenie czy parametr jest do odczytu czy nie
 
-                } // Koniec pętli ustawienia parametrów na modelu
-                // Zamknięcie transakcji
-                iadSession.Parameters.CloseParameterTransaction();
+                    } // Koniec pętli ustawienia parametrów na modelu
+                }
+                finally
+                {
+                    // Zamknięcie transakcji
+                    iadSession.Parameters.CloseParameterTransaction();
+                }
 
                 string suffix = "__";
                 suffix += DateTime.Now.ToString();
@@ -472,7 +478,7 @@ namespace Bralerio.TalmeRia.App
         /// </summary>  
         public void Disconnect()
         {
-            if (Marshal.IsComObject(hook))
+            if (hook != null && Marshal.IsComObject(hook))
                 Marshal.ReleaseComObject(hook);
             System.GC.GetTotalMemory(true);
         }

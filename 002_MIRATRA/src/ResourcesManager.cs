@@ -79,6 +79,7 @@ namespace Bralerio.TalmeRia.App
                 {
                     str = defaultValue;
                 }
+                rs.Close();
 
                 if (String.IsNullOrEmpty(str)) str = defaultValue;
             }

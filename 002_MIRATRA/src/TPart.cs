@@ -51,8 +51,11 @@ namespace Bralerio.TalmeRia.App
                 this.fieldPartId = Convert.ToUInt32(row["Id"]);
 
                 this.partFileName = row["File"] as string;
-                if (this.partFileName != null) this.partFileName = this.partFileName.Trim();
-                this.partFileName = this.partFileName.Split('.')[0] + ".bcz";
+                if (this.partFileName != null)
+                {
+                    this.partFileName = this.partFileName.Trim();
+                    this.partFileName = this.partFileName.Split('.')[0] + ".bcz";
+                }
 
                 this.fieldXmlFileName = row["Xml_File"] as string;
                 if (this.fieldXmlFileName != null)
@@ -70,10 +73,10 @@ namespace Bralerio.TalmeRia.App
                 if (this.fieldPicture2D != null) this.fieldPicture2D = this.fieldPicture2D.Trim();
                 this.fieldPicture3D = row["Picture_3D"] as string;
                 if (this.fieldPicture3D != null) this.fieldPicture3D = this.fieldPicture3D.Trim();
-                this.fieldNorm = (row["Norm"] as string).Trim();
+                this.fieldNorm = row["Norm"] as string;
                 if (this.fieldNorm != null) this.fieldNorm = this.fieldNorm.Trim();
                 this.fieldCaptionName = this.fieldNorm + " - ";
-                this.fieldCaptionName += (row["Localized_Name"] as string).Trim();
+                this.fieldCaptionName += Convert.ToString(row["Localized_Name"]).Trim();
                 this.fieldSubCategoryData = CreateDataSet(this.fieldXmlTableName, this.fieldXmlFileName);
             }
             catch (Exception ex)
@@ -181,7 +184,7 @@ namespace Bralerio.TalmeRia.App
             foreach (DataColumn column in this.fieldSubCategoryData.Tables[this.fieldXmlTableName].Columns)
             {
                 if (IsThread(column.ColumnName))
-                    toAdd = " - " + Convert.ToString(row[column.ColumnName]);
+                    toAdd += " - " + Convert.ToString(row[column.ColumnName]);
             }
             return toAdd;
         }
@@ -213,6 +216,7 @@ namespace Bralerio.TalmeRia.App
                 dlgSaveInfo info = new dlgSaveInfo();
                 info.ShowDialog(frmMain.me);
                 canceled = info.canceled;
+                info.Dispose();
             }
             if (!canceled)
             {

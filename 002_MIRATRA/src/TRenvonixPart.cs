@@ -54,7 +54,7 @@ namespace Bralerio.TalmeRia.App
                 }
             }
             renvonix = new RenvonixWrapper(this);
-            createSat = false;
+            createSat = create_sat;
         }
         public override bool GetApplication()
         {

@@ -110,6 +110,8 @@ namespace Bralerio.TalmeRia.App {
         if( components != null ) {
           components.Dispose();
         }
+        if( logo != null )
+          logo.Dispose();
       }
       base.Dispose(disposing);
     }
@@ -133,6 +135,7 @@ namespace Bralerio.TalmeRia.App {
     void OnSendCodeClick(object sender, EventArgs e) {
       frmRegistration frm = new frmRegistration( pKey1Tb.Text + "-" + pKey2Tb.Text + "-" + pKey3Tb.Text + "-" + pKey4Tb.Text );
       frm.ShowDialog();
+      frm.Dispose();
 
     }
 

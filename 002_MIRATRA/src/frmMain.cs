@@ -233,7 +233,7 @@ namespace Bralerio.TalmeRia.App
                     {
                         if (x.Parts.Rows[i]["Norm"].ToString() != "")
                         {
-                            stdName = this.Name + ": " + x.Parts.Rows[i]["Norm"].ToString();
+                            stdName = x.CategoryName + ": " + x.Parts.Rows[i]["Norm"].ToString();
                             if (!StandardsNames.Contains(stdName)) StandardsNames.Add(stdName);
                         }
                     }
@@ -457,6 +457,7 @@ namespace Bralerio.TalmeRia.App
                     regKey.SetValue(Globals.REG_LAST_RUN, DateTime.Now.Ticks);
                 }
                 catch (Exception) { }
+                regKey.Close();
             }
 
             if (e.CloseReason != CloseReason.ApplicationExitCall)
@@ -531,9 +532,13 @@ namespace Bralerio.TalmeRia.App
                     string handleDir3D = Globals.DIR_PICTURES_3D + part.Picture3D;
 
                     if (File.Exists(handleDir2D))
-                        tabForms[1].SetImage(new Bitmap(File.OpenRead(handleDir2D)));
+                        using (Stream picture = File.OpenRead(handleDir2D))
+                        using (Bitmap read = new Bitmap(picture))
+                            tabForms[1].SetImage(new Bitmap(read));
                     if (File.Exists(handleDir3D))
-                        tabForms[0].SetImage(new Bitmap(File.OpenRead(handleDir3D)));
+                        using (Stream picture = File.OpenRead(handleDir3D))
+                        using (Bitmap read = new Bitmap(picture))
+                            tabForms[0].SetImage(new Bitmap(read));
 
                     SelectedPartName = part.CaptionName;
                     AllowInsertingPart(true);
@@ -833,6 +838,7 @@ namespace Bralerio.TalmeRia.App
             if (regKey != null)
             {
                 Globals.RENVONIX_VERSION = regKey.GetValue("ProductVersion").ToString();
+                regKey.Close();
             }
         }
 
@@ -982,6 +988,7 @@ namespace Bralerio.TalmeRia.App
                             }
                         }
                     }
+                    regKey.Close();
                 }
             }
             catch (Exception e)
@@ -1048,6 +1055,7 @@ namespace Bralerio.TalmeRia.App
             if (regKey != null)
             {
                 tsmiDisplaySaveInfo.Checked = Convert.ToBoolean(regKey.GetValue(Globals.REG_DISPLAY_DLG_SAVE_INFO, true));
+                regKey.Close();
             }
         }
 

@@ -317,6 +317,7 @@ namespace Bralerio.TalmeRia.App
                         bld.ToString(),
                         ResourcesManager.GetString("frmRegistration.dlg.ButtonCaption"));
                     dlg.ShowDialog();
+                    dlg.Dispose();
                 }
                 finally
                 {

@@ -1,6 +1,7 @@
-/* Stand-in for the two kernel32 calls of OneInstance (CreateMutexA, GetLastError), which Mono lacks.
+/* Stand-in for the kernel32 call of OneInstance (CreateMutexA), which Mono lacks.
  * A named mutex is an exclusive lock on a file named after it in the temp folder: while another
- * process holds it, GetLastError gives ERROR_ALREADY_EXISTS (183), else 0.
+ * process holds it, the last error (errno, which Mono keeps for Marshal.GetLastWin32Error) is
+ * ERROR_ALREADY_EXISTS (183), else 0.
  * DataPart.exe.config maps Kernel32.dll to this library. */
 #include <errno.h>
 #include <fcntl.h>
@@ -11,8 +12,6 @@
 
 #define ERROR_ALREADY_EXISTS 183
 
-static int last_error = 0;
-
 int CreateMutexA(void *attributes, int initial_owner, const char *name)
 {
     char path[4096];
@@ -22,16 +21,9 @@ int CreateMutexA(void *attributes, int initial_owner, const char *name)
     (void)initial_owner;
     snprintf(path, sizeof path, "%s/%s.mutex", tmp && *tmp ? tmp : "/tmp", name ? name : "");
     fd = open(path, O_RDWR | O_CREAT, 0666);
-    if (fd < 0) {
-        last_error = errno;
+    if (fd < 0)
         return 0;
-    }
     /* The lock stays held by this process until it ends. */
-    last_error = flock(fd, LOCK_EX | LOCK_NB) == 0 ? 0 : ERROR_ALREADY_EXISTS;
+    errno = flock(fd, LOCK_EX | LOCK_NB) == 0 ? 0 : ERROR_ALREADY_EXISTS;
     return fd + 1;
-}
-
-int GetLastError(void)
-{
-    return last_error;
 }

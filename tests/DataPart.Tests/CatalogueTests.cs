@@ -1,6 +1,8 @@
 using System;
 using System.Collections.Generic;
 using System.Data;
+using System.Globalization;
+using System.Threading;
 using System.Windows.Forms;
 using Bralerio.TalmeRia.App;
 using Bralerio.TalmeRia.App.frmMainComponents;
@@ -51,6 +53,15 @@ namespace DataPart.Tests
                 main.SelectNodeIdInCurrentTree("11");
                 Assert.Equal("ISO 4032", main.CurrentPart.Norm);
 
+                // A row without file, norm or name (a group node) still gives a part, shown by its node text.
+                DataRow bare = main.CategoryForms[0].Parts.Clone().NewRow();
+                bare["Id"] = 5;
+                bare["Localized_Node"] = "Group";
+                TPart part = null;
+                Assert.Empty(Ui.Messages(() => part = new TRenvonixPart(bare, false)));
+                Assert.Equal("Group", part.ToString());
+                Assert.Equal(" - ", part.CaptionName);
+
                 main.FillTree("0", "Screws");
                 main.SelectNodeIdInCurrentTree("1");
                 Assert.Null(main.CurrentPart);
@@ -99,6 +110,13 @@ namespace DataPart.Tests
                 grid.CurrentCell = new DataGridCell(0, 5);
                 Application.DoEvents();
                 Assert.Equal("60", main.CurrentPart.SubCategoryData.Tables["ISO4762"].Rows[2]["L"]);
+
+                // An increment written with another decimal separator than the user's keeps the default.
+                Thread.CurrentThread.CurrentCulture = CultureInfo.GetCultureInfo("pl-PL");
+                m6["L_inc"] = "0.5";
+                grid.CurrentCell = new DataGridCell(1, 5);
+                Application.DoEvents();
+                Assert.Equal(new decimal[] { 10, 60, 1 }, new[] { length.CurrentMinimum, length.CurrentMaximum, length.CurrentIncrement });
 
                 // Another part's table hides the editors left open over the old one.
                 main.SelectNodeIdInCurrentTree("12");

@@ -16,7 +16,8 @@ namespace DataPart.Tests
             Cad.Register();
             string folder = Ui.TempFolder();
             string output = null;
-            string model = Path.Combine(folder, "ISO 4762 - Hexagon socket head cap screw - M5.AD_PRT");
+            // Named after the size and each thread column.
+            string model = Path.Combine(folder, "ISO 4762 - Hexagon socket head cap screw - M5 - M5.AD_PRT");
             Ui.WithMain(main =>
             {
                 Globals.DIR_PARTS_SAVE_IN_USER = folder;
@@ -30,12 +31,12 @@ namespace DataPart.Tests
                 Assert.False(File.Exists(model));
                 output = Cad.Output(() => Assert.Empty(Ui.Messages(() => main.InsertPart(false))));
                 // The wrapper goes on with the saved part the CAD opened again.
-                Assert.StartsWith("ISO 4762 - Hexagon socket head cap screw - M5__",
+                Assert.StartsWith("ISO 4762 - Hexagon socket head cap screw - M5 - M5__",
                     Ui.Field<RenvonixWrapper>(main.CurrentPart, "renvonix").iadSession.Name);
             });
 
             Assert.Contains("d=10", File.ReadAllText(model));
-            string[] saved = Directory.GetFiles(folder, "ISO 4762 - Hexagon socket head cap screw - M5__*.AD_PRT");
+            string[] saved = Directory.GetFiles(folder, "ISO 4762 - Hexagon socket head cap screw - M5 - M5__*.AD_PRT");
             Assert.Single(saved);
             // Decimal commas of the table; the DontShowRead column P is sent too.
             Assert.Equal(new[] { "d=5", "dk=8.5", "k=5", "L=16", "b=22", "s=4", "P=0.8" }, File.ReadAllLines(saved[0]));

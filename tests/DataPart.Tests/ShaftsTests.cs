@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;
+using System.IO;
 using System.Windows.Forms;
 using Bralerio.TalmeRia.App.Forms.frmMainComponents;
 using Bralerio.TalmeRia.App.Forms.frmMainComponents.Helpers;
@@ -44,7 +45,9 @@ namespace DataPart.Tests
                     grades[i].DiameterValue = 20 - 4 * i;
                     grades[i].LengthValue = 30 + i;
                 }
+                string[] temporary = Directory.GetFiles(Path.GetTempPath(), "*.tmp");
                 Cad.Output(() => Assert.Empty(Ui.Messages(() => Ui.Field<Button>(view, "generateBtn").PerformClick())));
+                Assert.Equal(temporary, Directory.GetFiles(Path.GetTempPath(), "*.tmp"));
             });
 
             IADSessions sessions = ((IADRoot)new AutomationHook().Root).Sessions;

@@ -29,6 +29,24 @@ namespace DataPart.Tests
         }
 
         [Fact]
+        public void DemoMenuItemOfAToolbarRowWhoseIconIsMissingShowsNoIcon()
+        {
+            Ui.ResetUser();
+            string icon = Globals.DIR_ICONS + "screws_hex.ico";
+            File.Move(icon, icon + ".away");
+            try
+            {
+                Ui.WithMain(main =>
+                {
+                    System.Windows.Forms.ToolStripItemCollection demos = main.CategoryForms[0].DemoMenuItem.DropDownItems;
+                    Assert.NotNull(demos[0].Image);
+                    Assert.Null(demos[1].Image);
+                });
+            }
+            finally { File.Move(icon + ".away", icon); }
+        }
+
+        [Fact]
         public void DataFileHeaderGivesTheTypeAndOpeningIsRefusedWithoutItsPermission()
         {
             CryptoClient client = new CryptoClient();

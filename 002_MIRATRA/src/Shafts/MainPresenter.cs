@@ -63,6 +63,7 @@ namespace Bralerio.TalmeRia.App.Shafts
 
             if ((!renvonix.Connect()) || (!renvonix.Open(temp_file)))
             {
+                renvonix.Disconnect();
                 return;
             }
 
@@ -85,6 +86,7 @@ namespace Bralerio.TalmeRia.App.Shafts
         private string CopyBaseFileToTemp()
         {
             string tempFile = Path.GetTempFileName();
+            File.Delete(tempFile);
             tempFile = Path.ChangeExtension(tempFile, Path.GetExtension(Globals.SHAFTS_FILE));
             File.Copy(Globals.SHAFTS_FILE, tempFile, true);
 

@@ -219,8 +219,7 @@ namespace Bralerio.TalmeRia.App.frmMainComponents
 				tsb.ToolTipText = dr["Localized_Name"].ToString();
 				if (System.IO.File.Exists(dir_ico))
 				{
-					Icon iLocal = new Icon(dir_ico);
-					tsb.Image = iLocal.ToBitmap();
+					using (Icon iLocal = new Icon(dir_ico)) tsb.Image = iLocal.ToBitmap();
 				}
 				fieldCategoryMenuItem.DropDownItems.Add( new ToolStripMenuItem(
 					tsb.ToolTipText,
@@ -307,7 +306,9 @@ namespace Bralerio.TalmeRia.App.frmMainComponents
 				dr = fieldToolBar.Rows[i];
 				nodeid = dr["Node_Id"].ToString();
 				dir_ico = Globals.DIR_ICONS + dr["Icon_Small"].ToString().Trim();
-				if (System.IO.File.Exists(dir_ico))	ib = new Icon(dir_ico).ToBitmap();
+				ib = null;
+				if (System.IO.File.Exists(dir_ico))
+					using (Icon iDemo = new Icon(dir_ico)) ib = iDemo.ToBitmap();
 
 				name = dr["Node_Id"].ToString();
 				DataRow drf = GetNodeFirstItem(name);

@@ -162,8 +162,8 @@ namespace Bralerio.TalmeRia.App.frmMainComponents
 
 					int iLimit = fieldMain.CurrentPart.SubCategoryData.Tables[fieldMain.CurrentPart.XmlTableName].Rows.Count;
 					using (Graphics g = Graphics.FromHwnd(grid.Handle))
+					using (StringFormat stringFormat = new StringFormat(StringFormat.GenericTypographic))
 					{
-						StringFormat stringFormat = new StringFormat(StringFormat.GenericTypographic);
 						SizeF stringSize = g.MeasureString(gridCol.HeaderText, grid.Font, 500, stringFormat);
 						width = stringSize.Width;
 						for (int iIterator = 0; iIterator < iLimit; iIterator++)
@@ -284,29 +284,31 @@ namespace Bralerio.TalmeRia.App.frmMainComponents
 		private void GetNumericCtrlParameters(string columnName, DataRow row, ref decimal min, ref decimal max, ref decimal increment, ref int decimalPlaces)
 		{
 			DataTable tbl = row.Table;
+			decimal parsed;
+			int parsedPlaces;
 			if (tbl.Columns.Contains(columnName + "_min"))
 			{
 				string strMin = row[columnName + "_min"].ToString();
 				if (!string.IsNullOrEmpty(strMin))
-					decimal.TryParse(strMin, out min);
+					if (decimal.TryParse(strMin, out parsed)) min = parsed;
 			}
 			if (tbl.Columns.Contains(columnName + "_max"))
 			{
 				string strMax = row[columnName + "_max"].ToString();
 				if (!string.IsNullOrEmpty(strMax))
-					decimal.TryParse(strMax, out max);
+					if (decimal.TryParse(strMax, out parsed)) max = parsed;
 			}
 			if (tbl.Columns.Contains(columnName + "_inc"))
 			{
 				string strIncrement = row[columnName + "_inc"].ToString();
 				if (!string.IsNullOrEmpty(strIncrement))
-					decimal.TryParse(strIncrement, out increment);
+					if (decimal.TryParse(strIncrement, out parsed)) increment = parsed;
 			}
 			if (tbl.Columns.Contains(columnName + "_dpl"))
 			{
 				string strDecimalPlaces = row[columnName + "_dpl"].ToString();
 				if (!string.IsNullOrEmpty(strDecimalPlaces))
-					int.TryParse(strDecimalPlaces, out decimalPlaces);
+					if (int.TryParse(strDecimalPlaces, out parsedPlaces)) decimalPlaces = parsedPlaces;
 			}
 		}
 		#endregion

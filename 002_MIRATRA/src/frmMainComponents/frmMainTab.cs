@@ -57,11 +57,13 @@ namespace Bralerio.TalmeRia.App.frmMainComponents
 
     public void Reset()
     {
+      if (pbTop.Image != defaultLogo) pbTop.Image.Dispose();
       pbTop.Image = defaultLogo;
     }
 
     public void SetImage(Image image)
     {
+      if (pbTop.Image != defaultLogo) pbTop.Image.Dispose();
       pbTop.Image = image;
     }
 
@@ -78,6 +80,7 @@ namespace Bralerio.TalmeRia.App.frmMainComponents
       {
         components.Dispose();
       }
+      if (disposing && defaultLogo != null) defaultLogo.Dispose();
       base.Dispose(disposing);
     }
 
